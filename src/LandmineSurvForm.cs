@@ -139,6 +139,18 @@ namespace LandmineSurveillance
 			}
 		}
 
+		// handling the mouse down: the first press starts the timer, a later press within the
+		// double-click time marks a double click for the Click handlers
+		private void doubleClick_MouseDown(Object sender, MouseEventArgs e) {
+			if (isFirstClick) {
+				isFirstClick = false;
+				doubleClickTimer.Start();
+			}
+			else if (milliseconds < SystemInformation.DoubleClickTime) {
+				isDoubleClick = true;
+			}
+		}
+
 
 		private void btnEnter_Click(object sender, System.EventArgs e)
 		{
@@ -169,7 +181,7 @@ namespace LandmineSurveillance
 					if (dashboardExists)
 					{
 						// call Enter
-						string parameters = "/project:" + currentDirectory + "\\Projects\\LandmineStudy" + @"\" + "LandmineStudy.prj /view:COMPLETECASUALTYFORM";
+						string parameters = "/project:\"" + currentDirectory + "\\Projects\\LandmineStudy" + @"\" + "LandmineStudy.prj\" /view:COMPLETECASUALTYFORM";
 
 						// The program is named without a path, while the existence check used the
 						// full path under currentDirectory; the two agree only while the working
@@ -228,7 +240,7 @@ namespace LandmineSurveillance
 						MessageBox.Show("Your summary will be formatted and the Dashboard will display when done.", "Please Wait!!");
 
 						// call AnalysisDashboard					
-						string parameters = ".\\Projects\\LandmineStudy\\WKCasualtyListReport.cvs7";
+						string parameters = "\".\\Projects\\LandmineStudy\\WKCasualtyListReport.cvs7\"";
 						ProcessStartInfo psi = new ProcessStartInfo("AnalysisDashboard.exe", parameters);
 						Process.Start(psi);
 						this.Close();
@@ -356,6 +368,7 @@ namespace LandmineSurveillance
 			this.enterCasualtyInformationToolStripMenuItem.Size = new System.Drawing.Size(215, 22);
 			this.enterCasualtyInformationToolStripMenuItem.Text = "Enter Casualty Information";
 			this.enterCasualtyInformationToolStripMenuItem.Click += new System.EventHandler(this.btnEnter_Click);
+			this.enterCasualtyInformationToolStripMenuItem.MouseDown += new System.Windows.Forms.MouseEventHandler(this.doubleClick_MouseDown);
 			// 
 			// reportsToolStripMenuItem
 			// 
@@ -386,6 +399,7 @@ namespace LandmineSurveillance
 			this.casualtyListingToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			this.casualtyListingToolStripMenuItem.Text = "Casualty Listing";
 			this.casualtyListingToolStripMenuItem.Click += new System.EventHandler(this.casualtyListingToolStripMenuItem_Click);
+			this.casualtyListingToolStripMenuItem.MouseDown += new System.Windows.Forms.MouseEventHandler(this.doubleClick_MouseDown);
 			// 
 			// frequenciesToolStripMenuItem1
 			// 
@@ -660,6 +674,7 @@ namespace LandmineSurveillance
 			this.btnEnter.Text = "Enter Casualty Information";
 			this.btnEnter.UseVisualStyleBackColor = true;
 			this.btnEnter.Click += new System.EventHandler(this.btnEnter_Click);
+			this.btnEnter.MouseDown += new System.Windows.Forms.MouseEventHandler(this.doubleClick_MouseDown);
 			// 
 			// btnListReports
 			// 
