@@ -29,22 +29,21 @@ namespace LandmineSurveillance.Tests
 
 		// Lays out an "Epi Info 7" folder with the stand-ins and the data files, less the one named
 		// missing, and opens the form there as Main does.
-		LandmineSurvForm Open(string missing = null)
+		void Open(string missing = null)
 		{
 			folder = Path.Combine(root, "Epi Info 7");
 			Directory.CreateDirectory(Path.Combine(folder, "Projects", "LandmineStudy"));
 			foreach (string file in new[] { "Enter.exe", "AnalysisDashboard.exe", "Projects/LandmineStudy/LandmineStudy.prj", "Projects/LandmineStudy/WKCasualtyListReport.cvs7" })
 				if (Path.GetFileName(file) != missing)
 					File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(folder, file));
-			return OpenIn(folder);
+			OpenIn(folder);
 		}
 
-		LandmineSurvForm OpenIn(string directory)
+		void OpenIn(string directory)
 		{
 			Directory.SetCurrentDirectory(directory);
 			form = new LandmineSurvForm();
 			form.Show();
-			return form;
 		}
 
 		object Item(string name)
