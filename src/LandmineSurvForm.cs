@@ -126,9 +126,9 @@ namespace LandmineSurveillance
 		
 		// handling the elapsed
 		private void doubleClickTimer_Tick(Object sender, EventArgs e) {
-			// The step must equal the timer Interval set in Construct; with a DoubleClickTime of
-			// 500 ms the reset happens on the fifth tick.
-			milliseconds += 100;
+			// Each tick adds the timer Interval; with a DoubleClickTime of 500 ms the reset
+			// happens on the fifth tick.
+			milliseconds += doubleClickTimer.Interval;
 			// Once a full system double-click interval has passed, the click state returns to
 			// first-click and the counter to zero.
 			if (milliseconds >= SystemInformation.DoubleClickTime) {
