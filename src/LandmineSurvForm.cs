@@ -161,24 +161,24 @@ namespace LandmineSurveillance
 				btnEnter.Enabled = false; //avoid a multiple clicks triggering procedure
                 
 				bool fileExists;
-				bool dashboardExists = false;
+				bool projectExists = false;
 				string fileFullPath = currentDirectory + "\\" + "Enter.exe";
 				// The same project path is built in casualtyListingToolStripMenuItem_Click; both
 				// must name the same project.
-				string dashboardPath = currentDirectory + "\\Projects\\LandmineStudy" + @"\" + "LandmineStudy.prj";
+				string projectPath = currentDirectory + "\\Projects\\LandmineStudy" + @"\" + "LandmineStudy.prj";
 
                 // check whether the file exists.
                 fileExists = File.Exists(fileFullPath);
 
 				// check whether the project file exists.
-				dashboardExists = File.Exists(dashboardPath);
+				projectExists = File.Exists(projectPath);
 
                 // Enter is launched only when both the program and the project exist; otherwise
                 // the missing path is shown and the form stays open.
                 if (fileExists)
                 {
 					// Make sure there is a project to review.
-					if (dashboardExists)
+					if (projectExists)
 					{
 						// call Enter
 						string parameters = "/project:\"" + currentDirectory + "\\Projects\\LandmineStudy" + @"\" + "LandmineStudy.prj\" /view:COMPLETECASUALTYFORM";
@@ -192,7 +192,7 @@ namespace LandmineSurveillance
                     }
                     else
                     {
-						MessageBox.Show("Cannot locate the data project: " + dashboardPath);
+						MessageBox.Show("Cannot locate the data project: " + projectPath);
 					}
                 }
 				else
@@ -218,22 +218,22 @@ namespace LandmineSurveillance
 			if (!isDoubleClick)
 			{
 				bool fileExists;
-				bool dashboardExists = false;
+				bool projectExists = false;
 				string fileFullPath = currentDirectory + "\\" + "AnalysisDashboard.exe";
-				string dashboardPath = currentDirectory + "\\Projects\\LandmineStudy" + @"\" + "LandmineStudy.prj";
+				string projectPath = currentDirectory + "\\Projects\\LandmineStudy" + @"\" + "LandmineStudy.prj";
 
 				// check whether the file exists.
 				fileExists = File.Exists(fileFullPath);
 
 				// check whether the project file exists.
-				dashboardExists = File.Exists(dashboardPath);
+				projectExists = File.Exists(projectPath);
 
 				// The dashboard is launched only when both the program and the project exist; the
 				// message names whichever path is missing.
 				if (fileExists)
 				{
 					// Make sure there is a project to review.
-					if (dashboardExists)
+					if (projectExists)
 					{
 						// MessageBox.Show is modal, so the dashboard starts only after the user
 						// dismisses this notice.
@@ -247,7 +247,7 @@ namespace LandmineSurveillance
 					}
 					else
 					{
-						MessageBox.Show("Cannot locate the data project: " + dashboardPath);
+						MessageBox.Show("Cannot locate the data project: " + projectPath);
 					}
 				}
 				else
