@@ -181,7 +181,7 @@ namespace LandmineSurveillance
 					if (projectExists)
 					{
 						// call Enter
-						string parameters = "/project:\"" + currentDirectory + "\\Projects\\LandmineStudy" + @"\" + "LandmineStudy.prj\" /view:COMPLETECASUALTYFORM";
+						string parameters = "/project:\"" + projectPath + "\" /view:COMPLETECASUALTYFORM";
 
 						// The program is named without a path, while the existence check used the
 						// full path under currentDirectory; the two agree only while the working
